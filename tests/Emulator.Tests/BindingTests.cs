@@ -28,9 +28,9 @@ namespace Pelvito.Renode.Tests
                 var callback = Assert.Single(attach.GetMethod("Invoke").GetParameters()).ParameterType;
                 Assert.True(callback.IsSubclassOf(typeof(Delegate)), callback.Name);
                 Assert.Equal(CallingConvention.Cdecl, callback.GetCustomAttribute<UnmanagedFunctionPointerAttribute>()?.CallingConvention);
-                var name = Regex.Match(callback.Name, "^(Func|Action)((?:IntPtr|Int32|UInt32|UInt64|String)*)$");
+                var name = Regex.Match(callback.Name, $"^(Func|Action)({string.Join("|", spelled.Keys)})*$");
                 Assert.True(name.Success, callback.Name);
-                var parts = Regex.Matches(name.Groups[2].Value, "IntPtr|Int32|UInt32|UInt64|String").Select(part => spelled[part.Value]).ToList();
+                var parts = name.Groups[2].Captures.Select(part => spelled[part.Value]).ToList();
                 var expectedReturn = name.Groups[1].Value == "Func" ? parts[0] : typeof(void);
                 var expectedParameters = name.Groups[1].Value == "Func" ? parts.Skip(1) : parts;
                 var invoke = callback.GetMethod("Invoke");
