@@ -28,11 +28,11 @@ namespace Pelvito.Renode.Tests
                 var callback = Assert.Single(attach.GetMethod("Invoke").GetParameters()).ParameterType;
                 Assert.True(callback.IsSubclassOf(typeof(Delegate)), callback.Name);
                 Assert.Equal(CallingConvention.Cdecl, callback.GetCustomAttribute<UnmanagedFunctionPointerAttribute>()?.CallingConvention);
-                var name = Regex.Match(callback.Name, $"^(Func|Action)({string.Join("|", spelled.Keys)})*$");
-                Assert.True(name.Success, callback.Name);
-                var parts = name.Groups[2].Captures.Select(part => spelled[part.Value]).ToList();
-                var expectedReturn = name.Groups[1].Value == "Func" ? parts[0] : typeof(void);
-                var expectedParameters = name.Groups[1].Value == "Func" ? parts.Skip(1) : parts;
+                var match = Regex.Match(callback.Name, $"^(Func|Action)({string.Join("|", spelled.Keys)})*$");
+                Assert.True(match.Success, callback.Name);
+                var parts = match.Groups[2].Captures.Select(part => spelled[part.Value]).ToList();
+                var expectedReturn = match.Groups[1].Value == "Func" ? parts[0] : typeof(void);
+                var expectedParameters = match.Groups[1].Value == "Func" ? parts.Skip(1) : parts;
                 var invoke = callback.GetMethod("Invoke");
                 Assert.Equal(expectedReturn, invoke.ReturnType);
                 Assert.Equal(expectedParameters, invoke.GetParameters().Select(parameter => parameter.ParameterType));
